@@ -1,0 +1,28 @@
+namespace LoadProfileGenerator
+{
+  using System.Windows;
+  using System.Windows.Controls;
+
+  public partial class ScrollingErrorWindow : Window 
+  {
+    public ScrollingErrorWindow(string message, string header = "Error")
+    {
+      this.InitializeComponent();
+      this.TextBlock1.Text = message;
+      // Overrides the XAML title, whose "Error" matches the default header.
+      this.Title = header;
+    }
+
+    private void Button1Click(object sender, RoutedEventArgs e)
+    {
+      this.Close();
+    }
+
+    private void CopyToClipboard(object sender, RoutedEventArgs e)
+    {
+      // Copies the full text, not just the visible part; can throw if another process holds the
+      // clipboard.
+      Clipboard.SetText(this.TextBlock1.Text);
+    }
+  }
+}
