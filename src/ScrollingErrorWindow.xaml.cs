@@ -8,12 +8,12 @@ namespace LoadProfileGenerator
     public ScrollingErrorWindow(string message, string header = "Error")
     {
       this.InitializeComponent();
-      this.TextBlock1.Text = message;
+      this.MessageTextBlock.Text = message;
       // Overrides the XAML title, whose "Error" matches the default header.
       this.Title = header;
     }
 
-    private void Button1Click(object sender, RoutedEventArgs e)
+    private void CloseButtonClick(object sender, RoutedEventArgs e)
     {
       this.Close();
     }
@@ -22,7 +22,7 @@ namespace LoadProfileGenerator
     {
       // Copies the full text, not just the visible part; can throw if another process holds the
       // clipboard.
-      Clipboard.SetText(this.TextBlock1.Text);
+      Clipboard.SetText(this.MessageTextBlock.Text);
     }
   }
 }
